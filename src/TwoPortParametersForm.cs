@@ -1,0 +1,256 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Parametri_cetveropolov
+{
+	public partial class TwoPortParametersForm
+	{
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			if (RadioButton1.Checked)
+			{
+				Label3.Text = "Z";
+				Label3.ForeColor = Color.Red;
+				Label4.Text = "Z11";
+				Label5.Text = "Z21";
+				Label6.Text = "Z22";
+				Label7.Text = "Z12";
+				Label15.Text = "[Z] = ";
+				Label16.Text = "ΔZ";
+			}
+
+			if (RadioButton2.Checked)
+			{
+				Label3.Text = "Y";
+				Label3.ForeColor = Color.Red;
+				Label4.Text = "Y11";
+				Label5.Text = "Y21";
+				Label6.Text = "Y22";
+				Label7.Text = "Y12";
+				Label15.Text = "[Y] = ";
+				Label16.Text = "ΔY";
+			}
+
+			if (RadioButton3.Checked)
+			{
+				Label3.Text = "H";
+				Label3.ForeColor = Color.Red;
+				Label4.Text = "H11";
+				Label5.Text = "H21";
+				Label6.Text = "H22";
+				Label7.Text = "H12";
+				Label15.Text = "[H] = ";
+				Label16.Text = "ΔH";
+			}
+
+			if (RadioButton4.Checked)
+			{
+				Label3.Text = "K";
+				Label3.ForeColor = Color.Red;
+				Label4.Text = "K11";
+				Label5.Text = "K21";
+				Label6.Text = "K22";
+				Label7.Text = "K12";
+				Label15.Text = "[K] = ";
+				Label16.Text = "ΔK";
+			}
+
+			if (RadioButton5.Checked)
+			{
+				Label3.Text = "A";
+				Label3.ForeColor = Color.Red;
+				Label4.Text = "A11";
+				Label5.Text = "A21";
+				Label6.Text = "A22";
+				Label7.Text = "A12";
+				Label15.Text = "[A] = ";
+				Label16.Text = "ΔA";
+			}
+
+			if (RadioButton6.Checked)
+			{
+				Label3.Text = "B";
+				Label3.ForeColor = Color.Red;
+				Label4.Text = "B11";
+				Label5.Text = "B21";
+				Label6.Text = "B22";
+				Label7.Text = "B12";
+				Label15.Text = "[B] = ";
+				Label16.Text = "ΔB";
+			}
+		}
+
+		private void Button2_Click(object sender, EventArgs e)
+		{
+			double deter, zin = 0d, zout = 0d, h21 = 0d, h12 = 0d, z11 = 0d, z21 = 0d, z22 = 0d;
+			double a11 = Conversions.ToDouble(TextBox1.Text);
+			double a12 = Conversions.ToDouble(TextBox2.Text);
+			double a21 = Conversions.ToDouble(TextBox3.Text);
+			double a22 = Conversions.ToDouble(TextBox4.Text);
+			double Zin = Conversions.ToDouble(TextBox13.Text);
+			double Zout = Conversions.ToDouble(TextBox14.Text);
+			// Determinant of the parameter matrix
+			deter = a11 * a22 - a21 * a12;
+			Label21.Text = Conversions.ToString(deter);
+			Label21.ForeColor = Color.DarkGreen;
+			if (RadioButton1.Checked)
+			{
+				// Input and output impedance
+				zin = (a11 * Zin + deter) / (a22 + Zin);
+				zout = (a22 * Zout + deter) / (a11 + Zout);
+				// Converted Parameters
+				h12 = a21 * Zin / (a11 * Zin + deter);
+				z11 = -a21 / (a22 + Zin);
+				z21 = -a21 / (a11 * Zin + deter);
+				z22 = a21 * Zin / (a22 + Zin);
+				h21 = z11 * h12;
+			}
+
+			if (RadioButton2.Checked)
+			{
+				// Input and output impedance
+				zin = (1d + a22 * Zin) / (a21 + deter * Zin);
+				zout = (1d + a11 * Zout) / (a22 + deter * Zout);
+				// Converted Parameters
+				h12 = -a21 * Zin / (1d + a22 * Zin);
+				z11 = a21 / (a11 + deter * Zin);
+				z21 = a21 / (1d + a22 * Zin);
+				z22 = -a21 * Zin / (a11 + deter * Zin);
+				h21 = z11 * h12;
+			}
+
+			if (RadioButton3.Checked)
+			{
+				// Input and output impedance
+				zin = (a11 + deter * Zin) / (1d + a22 * Zin);
+				zout = (Zout + a11) / (Zout * a22 + deter);
+				// Converted Parameters
+				h12 = -a21 * Zin / (deter * Zin + a11);
+				z11 = a21 / (1d + a22 * Zin);
+				z21 = -a21 / (Zout * (1d + a22 * Zin));
+				z22 = -a21 * Zin / (1d + a22 * Zin);
+				h21 = z11 * h12;
+			}
+
+			if (RadioButton4.Checked)
+			{
+				// Input and output impedance
+				zin = (a22 + Zin) / (a11 * Zin + deter);
+				zout = (a22 + Zin * deter) / (1d + a11 * Zin);
+				// Converted Parameters
+				h12 = a21 * Zin / (a22 + Zin);
+				z11 = -a21 / (a11 * Zin + deter);
+				z21 = -a21 / (a22 + Zin);
+				z22 = a21 * Zin / (a11 * Zin + deter);
+				h21 = z11 * h12;
+			}
+
+			if (RadioButton5.Checked)
+			{
+				// Input and output impedance
+				zin = (a11 * Zin + a12) / (a21 * Zin + a22);
+				zout = (a22 * Zout + a12) / (a21 * Zout + a11);
+				// Converted Parameters
+				h12 = Zin / (a11 * Zin + a12);
+				z11 = -1d / (a21 * Zin + a22);
+				z21 = -1d / (a11 * Zin + a12);
+				z22 = -a11 * Zin - a12;
+				h21 = z11 * h12;
+			}
+
+			if (RadioButton6.Checked)
+			{
+				// Input and output impedance
+				zin = (a22 * Zin + a12) / (a21 * Zin + a11);
+				zout = (a11 * Zout + a12) / (a21 * Zout + a22);
+				// Converted Parameters
+				h12 = deter * Zin / (a22 * Zin + a12);
+				z11 = -deter / (Zin * a12 + a11);
+				z21 = -deter / (a12 + a22);
+				z22 = deter / (a21 * Zin + a11);
+				h21 = z11 * h12;
+			}
+
+			// Results
+			Label22.Text = Conversions.ToString(zin);
+			Label22.ForeColor = Color.DarkGreen;
+			Label23.Text = Conversions.ToString(zout);
+			Label23.ForeColor = Color.DarkGreen;
+			Label24.Text = Conversions.ToString(h12);
+			Label24.ForeColor = Color.DarkGreen;
+			Label25.Text = Conversions.ToString(z11);
+			Label25.ForeColor = Color.DarkGreen;
+			Label26.Text = Conversions.ToString(z21);
+			Label26.ForeColor = Color.DarkGreen;
+			Label27.Text = Conversions.ToString(z22);
+			Label27.ForeColor = Color.DarkGreen;
+			Label28.Text = Conversions.ToString(h21);
+			Label28.ForeColor = Color.DarkGreen;
+		}
+
+		private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			System.Diagnostics.Process.Start("www.author-site.example");
+		}
+
+		private void ToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void ToolStripMenuItem2_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Jezik_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+		}
+
+		private void PomočToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			My.MyProject.Forms.help.Show();
+		}
+
+		private void SlovenianToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			My.MyProject.Forms.slo.Show();
+			this.Hide();
+		}
+
+		private void EnglishToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void TextBox1_MouseClick(object sender, EventArgs e)
+		{
+			TextBox1.Clear();
+		}
+
+		private void TextBox2_MouseClick(object sender, EventArgs e)
+		{
+			TextBox2.Clear();
+		}
+
+		private void TextBox3_MouseClick(object sender, EventArgs e)
+		{
+			TextBox3.Clear();
+		}
+
+		private void TextBox4_MouseClick(object sender, EventArgs e)
+		{
+			TextBox4.Clear();
+		}
+
+		private void TextBox13_MouseClick(object sender, EventArgs e)
+		{
+			TextBox13.Clear();
+		}
+
+		private void TextBox14_MouseClick(object sender, EventArgs e)
+		{
+			TextBox14.Clear();
+		}
+	}
+}
