@@ -112,7 +112,7 @@ namespace Parametri_cetveropolov
 			if (RadioButton2.Checked)
 			{
 				// Input and output impedance
-				zin = (1d + a22 * Zin) / (a21 + deter * Zin);
+				zin = (1d + a22 * Zin) / (a11 + deter * Zin);
 				zout = (1d + a11 * Zout) / (a22 + deter * Zout);
 				// Converted Parameters
 				h12 = -a21 * Zin / (1d + a22 * Zin);
@@ -130,7 +130,7 @@ namespace Parametri_cetveropolov
 				// Converted Parameters
 				h12 = -a21 * Zin / (deter * Zin + a11);
 				z11 = a21 / (1d + a22 * Zin);
-				z21 = -a21 / (Zout * (1d + a22 * Zin));
+				z21 = a21 / (a11 + deter * Zin);
 				z22 = -a21 * Zin / (1d + a22 * Zin);
 				h21 = z11 * h12;
 			}
@@ -139,7 +139,7 @@ namespace Parametri_cetveropolov
 			{
 				// Input and output impedance
 				zin = (a22 + Zin) / (a11 * Zin + deter);
-				zout = (a22 + Zin * deter) / (1d + a11 * Zin);
+				zout = (a22 + Zout * deter) / (1d + a11 * Zout);
 				// Converted Parameters
 				h12 = a21 * Zin / (a22 + Zin);
 				z11 = -a21 / (a11 * Zin + deter);
@@ -157,7 +157,7 @@ namespace Parametri_cetveropolov
 				h12 = Zin / (a11 * Zin + a12);
 				z11 = -1d / (a21 * Zin + a22);
 				z21 = -1d / (a11 * Zin + a12);
-				z22 = -a11 * Zin - a12;
+				z22 = Zin / (a21 * Zin + a22);
 				h21 = z11 * h12;
 			}
 
@@ -168,9 +168,9 @@ namespace Parametri_cetveropolov
 				zout = (a11 * Zout + a12) / (a21 * Zout + a22);
 				// Converted Parameters
 				h12 = deter * Zin / (a22 * Zin + a12);
-				z11 = -deter / (Zin * a12 + a11);
-				z21 = -deter / (a12 + a22);
-				z22 = deter / (a21 * Zin + a11);
+				z11 = -deter / (Zin * a21 + a11);
+				z21 = -deter / (a22 * Zin + a12);
+				z22 = deter * Zin / (a21 * Zin + a11);
 				h21 = z11 * h12;
 			}
 

@@ -1,0 +1,6 @@
+namespace Parametri_cetveropolov
+{
+	public partial class help
+	{
+	}
+}
