@@ -86,12 +86,21 @@ namespace Parametri_cetveropolov
 		private void Button2_Click(object sender, EventArgs e)
 		{
 			double deter, zin = 0d, zout = 0d, h21 = 0d, h12 = 0d, z11 = 0d, z21 = 0d, z22 = 0d;
-			double a11 = Conversions.ToDouble(TextBox1.Text);
-			double a12 = Conversions.ToDouble(TextBox2.Text);
-			double a21 = Conversions.ToDouble(TextBox3.Text);
-			double a22 = Conversions.ToDouble(TextBox4.Text);
-			double Zin = Conversions.ToDouble(TextBox13.Text);
-			double Zout = Conversions.ToDouble(TextBox14.Text);
+			double a11, a12, a21, a22, Zin, Zout;
+			try
+			{
+				a11 = Conversions.ToDouble(TextBox1.Text);
+				a12 = Conversions.ToDouble(TextBox2.Text);
+				a21 = Conversions.ToDouble(TextBox3.Text);
+				a22 = Conversions.ToDouble(TextBox4.Text);
+				Zin = Conversions.ToDouble(TextBox13.Text);
+				Zout = Conversions.ToDouble(TextBox14.Text);
+			}
+			catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
+			{
+				MessageBox.Show(ex.Message, Text);
+				return;
+			}
 			// Determinant of the parameter matrix
 			deter = a11 * a22 - a21 * a12;
 			Label21.Text = Conversions.ToString(deter);

@@ -76,6 +76,28 @@ namespace Parametri_cetveropolov.Tests
 			AssertCalculates(MainWindow(), set, p11, p12, p21, p22, determinant);
 		}
 
+		[Theory]
+		[InlineData("")]
+		[InlineData("1e400")]
+		public void Calculate_WithABoxThatIsNoNumber_SaysSoAndKeepsTheResults(string text)
+		{
+			var form = MainWindow();
+			AssertCalculates(form, 1, 5, 2, 1, 2, 8);
+			form.TextBox1.Text = text;
+			string shown = null;
+			var timer = new Timer { Interval = 100 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form open in Application.OpenForms)
+					if (!(open is TwoPortParametersForm)) { shown = open.Text; timer.Stop(); open.Close(); return; }
+			};
+			timer.Start();
+			form.Button2.PerformClick();
+			timer.Dispose();
+			Assert.Equal(form.Text, shown);
+			Assert.Equal("4.6", form.Label22.Text);
+		}
+
 		[Fact]
 		public void ClickIntoAnInputBox_ClearsIt()
 		{
