@@ -86,15 +86,15 @@ namespace Parametri_cetveropolov
 		private void Button2_Click(object sender, EventArgs e)
 		{
 			double deter, zin = 0d, zout = 0d, h21 = 0d, h12 = 0d, z11 = 0d, z21 = 0d, z22 = 0d;
-			double a11, a12, a21, a22, Zin, Zout;
+			double a11, a12, a21, a22, zl, zg;
 			try
 			{
 				a11 = Conversions.ToDouble(TextBox1.Text);
 				a12 = Conversions.ToDouble(TextBox2.Text);
 				a21 = Conversions.ToDouble(TextBox3.Text);
 				a22 = Conversions.ToDouble(TextBox4.Text);
-				Zin = Conversions.ToDouble(TextBox13.Text);
-				Zout = Conversions.ToDouble(TextBox14.Text);
+				zl = Conversions.ToDouble(TextBox13.Text);
+				zg = Conversions.ToDouble(TextBox14.Text);
 			}
 			catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
 			{
@@ -108,78 +108,78 @@ namespace Parametri_cetveropolov
 			if (RadioButton1.Checked)
 			{
 				// Input and output impedance
-				zin = (a11 * Zin + deter) / (a22 + Zin);
-				zout = (a22 * Zout + deter) / (a11 + Zout);
+				zin = (a11 * zl + deter) / (a22 + zl);
+				zout = (a22 * zg + deter) / (a11 + zg);
 				// Converted Parameters
-				h12 = a21 * Zin / (a11 * Zin + deter);
-				z11 = -a21 / (a22 + Zin);
-				z21 = -a21 / (a11 * Zin + deter);
-				z22 = a21 * Zin / (a22 + Zin);
+				h12 = a21 * zl / (a11 * zl + deter);
+				z11 = -a21 / (a22 + zl);
+				z21 = -a21 / (a11 * zl + deter);
+				z22 = a21 * zl / (a22 + zl);
 				h21 = z11 * h12;
 			}
 
 			if (RadioButton2.Checked)
 			{
 				// Input and output impedance
-				zin = (1d + a22 * Zin) / (a11 + deter * Zin);
-				zout = (1d + a11 * Zout) / (a22 + deter * Zout);
+				zin = (1d + a22 * zl) / (a11 + deter * zl);
+				zout = (1d + a11 * zg) / (a22 + deter * zg);
 				// Converted Parameters
-				h12 = -a21 * Zin / (1d + a22 * Zin);
-				z11 = a21 / (a11 + deter * Zin);
-				z21 = a21 / (1d + a22 * Zin);
-				z22 = -a21 * Zin / (a11 + deter * Zin);
+				h12 = -a21 * zl / (1d + a22 * zl);
+				z11 = a21 / (a11 + deter * zl);
+				z21 = a21 / (1d + a22 * zl);
+				z22 = -a21 * zl / (a11 + deter * zl);
 				h21 = z11 * h12;
 			}
 
 			if (RadioButton3.Checked)
 			{
 				// Input and output impedance
-				zin = (a11 + deter * Zin) / (1d + a22 * Zin);
-				zout = (Zout + a11) / (Zout * a22 + deter);
+				zin = (a11 + deter * zl) / (1d + a22 * zl);
+				zout = (zg + a11) / (zg * a22 + deter);
 				// Converted Parameters
-				h12 = -a21 * Zin / (deter * Zin + a11);
-				z11 = a21 / (1d + a22 * Zin);
-				z21 = a21 / (a11 + deter * Zin);
-				z22 = -a21 * Zin / (1d + a22 * Zin);
+				h12 = -a21 * zl / (deter * zl + a11);
+				z11 = a21 / (1d + a22 * zl);
+				z21 = a21 / (a11 + deter * zl);
+				z22 = -a21 * zl / (1d + a22 * zl);
 				h21 = z11 * h12;
 			}
 
 			if (RadioButton4.Checked)
 			{
 				// Input and output impedance
-				zin = (a22 + Zin) / (a11 * Zin + deter);
-				zout = (a22 + Zout * deter) / (1d + a11 * Zout);
+				zin = (a22 + zl) / (a11 * zl + deter);
+				zout = (a22 + zg * deter) / (1d + a11 * zg);
 				// Converted Parameters
-				h12 = a21 * Zin / (a22 + Zin);
-				z11 = -a21 / (a11 * Zin + deter);
-				z21 = -a21 / (a22 + Zin);
-				z22 = a21 * Zin / (a11 * Zin + deter);
+				h12 = a21 * zl / (a22 + zl);
+				z11 = -a21 / (a11 * zl + deter);
+				z21 = -a21 / (a22 + zl);
+				z22 = a21 * zl / (a11 * zl + deter);
 				h21 = z11 * h12;
 			}
 
 			if (RadioButton5.Checked)
 			{
 				// Input and output impedance
-				zin = (a11 * Zin + a12) / (a21 * Zin + a22);
-				zout = (a22 * Zout + a12) / (a21 * Zout + a11);
+				zin = (a11 * zl + a12) / (a21 * zl + a22);
+				zout = (a22 * zg + a12) / (a21 * zg + a11);
 				// Converted Parameters
-				h12 = Zin / (a11 * Zin + a12);
-				z11 = -1d / (a21 * Zin + a22);
-				z21 = -1d / (a11 * Zin + a12);
-				z22 = Zin / (a21 * Zin + a22);
+				h12 = zl / (a11 * zl + a12);
+				z11 = -1d / (a21 * zl + a22);
+				z21 = -1d / (a11 * zl + a12);
+				z22 = zl / (a21 * zl + a22);
 				h21 = z11 * h12;
 			}
 
 			if (RadioButton6.Checked)
 			{
 				// Input and output impedance
-				zin = (a22 * Zin + a12) / (a21 * Zin + a11);
-				zout = (a11 * Zout + a12) / (a21 * Zout + a22);
+				zin = (a22 * zl + a12) / (a21 * zl + a11);
+				zout = (a11 * zg + a12) / (a21 * zg + a22);
 				// Converted Parameters
-				h12 = deter * Zin / (a22 * Zin + a12);
-				z11 = -deter / (Zin * a21 + a11);
-				z21 = -deter / (a22 * Zin + a12);
-				z22 = deter * Zin / (a21 * Zin + a11);
+				h12 = deter * zl / (a22 * zl + a12);
+				z11 = -deter / (zl * a21 + a11);
+				z21 = -deter / (a22 * zl + a12);
+				z22 = deter * zl / (a21 * zl + a11);
 				h21 = z11 * h12;
 			}
 
