@@ -85,7 +85,7 @@ namespace Parametri_cetveropolov
 
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			double deter, zin = 0d, zout = 0d, h21 = 0d, h12 = 0d, z11 = 0d, z21 = 0d, z22 = 0d;
+			double deter, zin = 0d, zout = 0d, ap = 0d, au = 0d, ai = 0d, yt = 0d, zt = 0d;
 			double a11, a12, a21, a22, zl, zg;
 			try
 			{
@@ -110,12 +110,12 @@ namespace Parametri_cetveropolov
 				// Input and output impedance
 				zin = (a11 * zl + deter) / (a22 + zl);
 				zout = (a22 * zg + deter) / (a11 + zg);
-				// Converted Parameters
-				h12 = a21 * zl / (a11 * zl + deter);
-				z11 = -a21 / (a22 + zl);
-				z21 = -a21 / (a11 * zl + deter);
-				z22 = a21 * zl / (a22 + zl);
-				h21 = z11 * h12;
+				// Gains and transfer values
+				au = a21 * zl / (a11 * zl + deter);
+				ai = -a21 / (a22 + zl);
+				yt = -a21 / (a11 * zl + deter);
+				zt = a21 * zl / (a22 + zl);
+				ap = ai * au;
 			}
 
 			if (RadioButton2.Checked)
@@ -123,12 +123,12 @@ namespace Parametri_cetveropolov
 				// Input and output impedance
 				zin = (1d + a22 * zl) / (a11 + deter * zl);
 				zout = (1d + a11 * zg) / (a22 + deter * zg);
-				// Converted Parameters
-				h12 = -a21 * zl / (1d + a22 * zl);
-				z11 = a21 / (a11 + deter * zl);
-				z21 = a21 / (1d + a22 * zl);
-				z22 = -a21 * zl / (a11 + deter * zl);
-				h21 = z11 * h12;
+				// Gains and transfer values
+				au = -a21 * zl / (1d + a22 * zl);
+				ai = a21 / (a11 + deter * zl);
+				yt = a21 / (1d + a22 * zl);
+				zt = -a21 * zl / (a11 + deter * zl);
+				ap = ai * au;
 			}
 
 			if (RadioButton3.Checked)
@@ -136,12 +136,12 @@ namespace Parametri_cetveropolov
 				// Input and output impedance
 				zin = (a11 + deter * zl) / (1d + a22 * zl);
 				zout = (zg + a11) / (zg * a22 + deter);
-				// Converted Parameters
-				h12 = -a21 * zl / (deter * zl + a11);
-				z11 = a21 / (1d + a22 * zl);
-				z21 = a21 / (a11 + deter * zl);
-				z22 = -a21 * zl / (1d + a22 * zl);
-				h21 = z11 * h12;
+				// Gains and transfer values
+				au = -a21 * zl / (deter * zl + a11);
+				ai = a21 / (1d + a22 * zl);
+				yt = a21 / (a11 + deter * zl);
+				zt = -a21 * zl / (1d + a22 * zl);
+				ap = ai * au;
 			}
 
 			if (RadioButton4.Checked)
@@ -149,12 +149,12 @@ namespace Parametri_cetveropolov
 				// Input and output impedance
 				zin = (a22 + zl) / (a11 * zl + deter);
 				zout = (a22 + zg * deter) / (1d + a11 * zg);
-				// Converted Parameters
-				h12 = a21 * zl / (a22 + zl);
-				z11 = -a21 / (a11 * zl + deter);
-				z21 = -a21 / (a22 + zl);
-				z22 = a21 * zl / (a11 * zl + deter);
-				h21 = z11 * h12;
+				// Gains and transfer values
+				au = a21 * zl / (a22 + zl);
+				ai = -a21 / (a11 * zl + deter);
+				yt = -a21 / (a22 + zl);
+				zt = a21 * zl / (a11 * zl + deter);
+				ap = ai * au;
 			}
 
 			if (RadioButton5.Checked)
@@ -162,12 +162,12 @@ namespace Parametri_cetveropolov
 				// Input and output impedance
 				zin = (a11 * zl + a12) / (a21 * zl + a22);
 				zout = (a22 * zg + a12) / (a21 * zg + a11);
-				// Converted Parameters
-				h12 = zl / (a11 * zl + a12);
-				z11 = -1d / (a21 * zl + a22);
-				z21 = -1d / (a11 * zl + a12);
-				z22 = zl / (a21 * zl + a22);
-				h21 = z11 * h12;
+				// Gains and transfer values
+				au = zl / (a11 * zl + a12);
+				ai = -1d / (a21 * zl + a22);
+				yt = -1d / (a11 * zl + a12);
+				zt = zl / (a21 * zl + a22);
+				ap = ai * au;
 			}
 
 			if (RadioButton6.Checked)
@@ -175,12 +175,12 @@ namespace Parametri_cetveropolov
 				// Input and output impedance
 				zin = (a22 * zl + a12) / (a21 * zl + a11);
 				zout = (a11 * zg + a12) / (a21 * zg + a22);
-				// Converted Parameters
-				h12 = deter * zl / (a22 * zl + a12);
-				z11 = -deter / (zl * a21 + a11);
-				z21 = -deter / (a22 * zl + a12);
-				z22 = deter * zl / (a21 * zl + a11);
-				h21 = z11 * h12;
+				// Gains and transfer values
+				au = deter * zl / (a22 * zl + a12);
+				ai = -deter / (zl * a21 + a11);
+				yt = -deter / (a22 * zl + a12);
+				zt = deter * zl / (a21 * zl + a11);
+				ap = ai * au;
 			}
 
 			// Results
@@ -188,15 +188,15 @@ namespace Parametri_cetveropolov
 			Label22.ForeColor = Color.DarkGreen;
 			Label23.Text = Conversions.ToString(zout);
 			Label23.ForeColor = Color.DarkGreen;
-			Label24.Text = Conversions.ToString(h12);
+			Label24.Text = Conversions.ToString(au);
 			Label24.ForeColor = Color.DarkGreen;
-			Label25.Text = Conversions.ToString(z11);
+			Label25.Text = Conversions.ToString(ai);
 			Label25.ForeColor = Color.DarkGreen;
-			Label26.Text = Conversions.ToString(z21);
+			Label26.Text = Conversions.ToString(yt);
 			Label26.ForeColor = Color.DarkGreen;
-			Label27.Text = Conversions.ToString(z22);
+			Label27.Text = Conversions.ToString(zt);
 			Label27.ForeColor = Color.DarkGreen;
-			Label28.Text = Conversions.ToString(h21);
+			Label28.Text = Conversions.ToString(ap);
 			Label28.ForeColor = Color.DarkGreen;
 		}
 
